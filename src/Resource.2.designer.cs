@@ -2,7 +2,6 @@
 
 namespace SytaNia {
 
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.1.0.11")]
 	public partial class Resource {
 
 		public Resource() {
