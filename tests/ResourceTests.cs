@@ -27,11 +27,12 @@ namespace SytaNia.Tests
 			Assert.True(attribute.IsApplication);
 			var designer = assembly.GetType(attribute.FullName);
 			Assert.Same(typeof(Resource), designer);
-			foreach (var type in designer.GetNestedTypes().Prepend(designer))
+			var nested = designer.GetNestedTypes();
+			Assert.Equal(new[] { "Animation", "Animator", "Style" }, nested.Select(t => t.Name).OrderBy(n => n));
+			foreach (var type in nested.Prepend(designer))
 			{
 				RuntimeHelpers.RunClassConstructor(type.TypeHandle);
 			}
-			Assert.Equal(new[] { "Animation", "Animator", "Style" }, designer.GetNestedTypes().Select(t => t.Name).OrderBy(n => n));
 		}
 	}
 }
